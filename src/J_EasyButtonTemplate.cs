@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty template; attaching it adds no behaviour to the object.
+/// </summary>
+[System.Serializable]
+public class J_EasyButtonTemplate : MonoBehaviour {
+	
+	public virtual void Main () {
+	}
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class bord : MonoBehaviour {
+	public virtual void Start () {
+        cam = GameObject.FindGameObjectWithTag("MainCamera").camera;
+	
+		// Type 1 is bottom-left, 2 bottom-right; any other value leaves position unchanged.
+		if(type==1) transform.position = cam.ScreenToWorldPoint(new Vector3(0,0,8));
+		else if(type==2) transform.position = cam.ScreenToWorldPoint(new Vector3(Screen.width, 0, 8));
+	}
+	
+	public virtual void Main () {
+		
+	}
+}
