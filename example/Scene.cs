@@ -1,6 +1,5 @@
 // The start: does the engine's part.
 using UnityEngine;
-
 public class Scene {
 	public static void Main(string[] args) {
 		GUI.click = new Vector3(float.Parse(args[0]), float.Parse(args[1]), 0);
@@ -13,10 +12,12 @@ public class Scene {
 		}
 		var holder = new GameObject();
 		holder.AddComponent<dontdestroy>().Awake();
-		Debug.Log($"dontdestroy object kept: {holder.keptAcrossLoads}");
+		Debug.Log($"dontdestroy kept: {holder.keptAcrossLoads}");
 		holder.AddComponent<J_EasyButtonTemplate>();
 		holder.AddComponent<J_EasyJoystickTemplate>();
 		holder.AddComponent<J_EasyTouchTemplate>();
+		var service = holder.AddComponent<PlayService>();
 		holder.AddComponent<JSUseExample>().OnGUI();
+		service.Disconnect();
 	}
 }
